@@ -12,6 +12,13 @@ CREATE TABLE IF NOT EXISTS POSTIDENT_SIM_REG_REQUEST (
     CREATED_DATE   DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
 );
 
+CREATE TABLE IF NOT EXISTS MST_CUST_MSISDN (
+    ID_TYPE   VARCHAR(50) NOT NULL,
+    ID_NUMBER VARCHAR(100) NOT NULL,
+    MSISDN    VARCHAR(20) NOT NULL,
+    PRIMARY KEY (ID_TYPE, ID_NUMBER, MSISDN)
+);
+
 DELIMITER //
 
 -- Only mode UPDATE_CASEID is implemented: it stores the case on the request with that client
@@ -32,6 +39,22 @@ BEGIN
         SELECT 0 AS ERRCODE;
     ELSE
         SELECT 1 AS ERRCODE;
+    END IF;
+END //
+
+-- One row for each MSISDN held under the identity document, with ErrNo 0; one row with ErrNo 1
+-- and no MSISDN when it holds none.
+CREATE OR REPLACE PROCEDURE CBOS_CNI_GET_MST_CUST_MSISDN_LIST(
+    IN P_IdType VARCHAR(50),
+    IN P_IDNumber VARCHAR(100))
+BEGIN
+    IF EXISTS (SELECT 1 FROM MST_CUST_MSISDN WHERE ID_TYPE = P_IdType AND ID_NUMBER = P_IDNumber) THEN
+        SELECT 0 AS ErrNo, MSISDN AS listeMSISDN
+          FROM MST_CUST_MSISDN
+         WHERE ID_TYPE = P_IdType AND ID_NUMBER = P_IDNumber
+         ORDER BY MSISDN;
+    ELSE
+        SELECT 1 AS ErrNo, CAST(NULL AS CHAR(20)) AS listeMSISDN;
     END IF;
 END //
 
