@@ -19,6 +19,22 @@ CREATE TABLE IF NOT EXISTS MST_CUST_MSISDN (
     PRIMARY KEY (ID_TYPE, ID_NUMBER, MSISDN)
 );
 
+CREATE TABLE IF NOT EXISTS FREE_SIM_ORDER (
+    ORDER_ID     VARCHAR(50) PRIMARY KEY,
+    CREATED_DATE DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP
+);
+
+CREATE TABLE IF NOT EXISTS FREE_SIM_DESPATCH_STATUS_NOTIFY (
+    NOTIFY_ID           INT AUTO_INCREMENT PRIMARY KEY,
+    ORDER_ID            VARCHAR(50) NOT NULL,
+    SIM_DELIVERY_STATUS VARCHAR(200) NULL,
+    SIM_DELIVERY_DATE   DATETIME NULL,
+    ORDER_CREATED_DATE  DATETIME NULL,
+    STATUS              VARCHAR(10) NULL,
+    RECEIVED_DATE       DATETIME NOT NULL DEFAULT CURRENT_TIMESTAMP,
+    FOREIGN KEY (ORDER_ID) REFERENCES FREE_SIM_ORDER (ORDER_ID)
+);
+
 DELIMITER //
 
 -- Only mode UPDATE_CASEID is implemented: it stores the case on the request with that client
@@ -55,6 +71,30 @@ BEGIN
          ORDER BY MSISDN;
     ELSE
         SELECT 1 AS ErrNo, CAST(NULL AS CHAR(20)) AS listeMSISDN;
+    END IF;
+END //
+
+-- Mode INSERT stores one despatch status notification for a known free-SIM order and returns
+-- ErrNo 0; for any other order it stores nothing and returns ErrNo 1. Dates arrive as
+-- 'yyyy-MM-dd HH:mm:ss' text, or empty.
+CREATE OR REPLACE PROCEDURE CBOS_INS_GET_FREE_SIM_DESPATCH_STATUS_NOTIFY_REQUEST(
+    IN P_MODE VARCHAR(20),
+    IN P_OrderID VARCHAR(50),
+    IN P_SIM_Delivery_Status VARCHAR(200),
+    IN P_SIM_Delivery_Date VARCHAR(30),
+    IN P_Order_Created_Date VARCHAR(30),
+    IN P_Status VARCHAR(10))
+BEGIN
+    IF P_MODE = 'INSERT' AND EXISTS (SELECT 1 FROM FREE_SIM_ORDER WHERE ORDER_ID = P_OrderID) THEN
+        INSERT INTO FREE_SIM_DESPATCH_STATUS_NOTIFY
+               (ORDER_ID, SIM_DELIVERY_STATUS, SIM_DELIVERY_DATE, ORDER_CREATED_DATE, STATUS)
+        VALUES (P_OrderID, P_SIM_Delivery_Status,
+                STR_TO_DATE(NULLIF(P_SIM_Delivery_Date, ''), '%Y-%m-%d %H:%i:%s'),
+                STR_TO_DATE(NULLIF(P_Order_Created_Date, ''), '%Y-%m-%d %H:%i:%s'),
+                P_Status);
+        SELECT 0 AS ErrNo, 'Success' AS ErrMsg;
+    ELSE
+        SELECT 1 AS ErrNo, 'Order ID not found' AS ErrMsg;
     END IF;
 END //
 
