@@ -30,7 +30,7 @@ load_databases() {
 
 start_servers() {
     stop_servers
-    (cd src && exec fastcgi-mono-server4 "/applications=/:$root/src" /socket=tcp:127.0.0.1:9000 > /tmp/webapi-fastcgi.log 2>&1) &
+    (cd src && exec fastcgi-mono-server4 "/applications=/:$root/src,/scp:$root/stubs/ScpService" /socket=tcp:127.0.0.1:9000 > /tmp/webapi-fastcgi.log 2>&1) &
     echo $! > /tmp/webapi-fastcgi.pid
     nginx -c "$root/scripts/nginx.conf"
     local i
@@ -43,9 +43,14 @@ start_servers() {
 }
 
 stop_servers() {
-    [ -f /tmp/webapi-nginx.pid ] && nginx -c "$root/scripts/nginx.conf" -s stop 2>/dev/null || true
-    [ -f /tmp/webapi-fastcgi.pid ] && kill "$(cat /tmp/webapi-fastcgi.pid)" 2>/dev/null || true
-    rm -f /tmp/webapi-fastcgi.pid
+    local pid port
+    for pid in $(cat /tmp/webapi-nginx.pid /tmp/webapi-fastcgi.pid 2>/dev/null); do
+        kill "$pid" 2>/dev/null || true
+    done
+    rm -f /tmp/webapi-nginx.pid /tmp/webapi-fastcgi.pid
+    for port in 8080 9000; do
+        while (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; do sleep 0.2; done
+    done
 }
 
 case "${1:-}" in

@@ -648,5 +648,12 @@ namespace WebApi.ScpWebReference {
                         NETWORKID,
                         Country}, this.EA_CreateSubscriberAccountOperationCompleted, userState);
         }
+        
+        private void OnEA_CreateSubscriberAccountOperationCompleted(object arg) {
+            if ((this.EA_CreateSubscriberAccountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.EA_CreateSubscriberAccountCompleted(this, new EA_CreateSubscriberAccountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -614,5 +614,35 @@ namespace WebApi.ScpWebReference {
         public void SpeTopupOBAAmountAsync(string pMsisdn, string FaceValue, string CARDID, string pPin, string pCountry, string ClientID, string transactionID, string paymentmode, string pPromoCode, string pPromoAmount, string pPromoType, string pTAX, string pVAT, string pDiscountTag, string OBABundleCode, string OBADueAmt) {
             this.SpeTopupOBAAmountAsync(pMsisdn, FaceValue, CARDID, pPin, pCountry, ClientID, transactionID, paymentmode, pPromoCode, pPromoAmount, pPromoType, pTAX, pVAT, pDiscountTag, OBABundleCode, OBADueAmt, null);
         }
+        
+        public void SpeTopupOBAAmountAsync(string pMsisdn, string FaceValue, string CARDID, string pPin, string pCountry, string ClientID, string transactionID, string paymentmode, string pPromoCode, string pPromoAmount, string pPromoType, string pTAX, string pVAT, string pDiscountTag, string OBABundleCode, string OBADueAmt, object userState) {
+            if ((this.SpeTopupOBAAmountOperationCompleted == null)) {
+                this.SpeTopupOBAAmountOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSpeTopupOBAAmountOperationCompleted);
+            }
+            this.InvokeAsync("SpeTopupOBAAmount", new object[] {
+                        pMsisdn,
+                        FaceValue,
+                        CARDID,
+                        pPin,
+                        pCountry,
+                        ClientID,
+                        transactionID,
+                        paymentmode,
+                        pPromoCode,
+                        pPromoAmount,
+                        pPromoType,
+                        pTAX,
+                        pVAT,
+                        pDiscountTag,
+                        OBABundleCode,
+                        OBADueAmt}, this.SpeTopupOBAAmountOperationCompleted, userState);
+        }
+        
+        private void OnSpeTopupOBAAmountOperationCompleted(object arg) {
+            if ((this.SpeTopupOBAAmountCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.SpeTopupOBAAmountCompleted(this, new SpeTopupOBAAmountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

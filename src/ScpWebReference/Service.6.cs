@@ -566,5 +566,12 @@ namespace WebApi.ScpWebReference {
                         Amount_Ind,
                         ActionFlag}, this.QUERY_OFFERING_SUBSCRIPTIONOperationCompleted, userState);
         }
+        
+        private void OnQUERY_OFFERING_SUBSCRIPTIONOperationCompleted(object arg) {
+            if ((this.QUERY_OFFERING_SUBSCRIPTIONCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.QUERY_OFFERING_SUBSCRIPTIONCompleted(this, new QUERY_OFFERING_SUBSCRIPTIONCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -663,5 +663,27 @@ namespace WebApi.ScpWebReference {
         public event TopupWithRedemptionCompletedEventHandler TopupWithRedemptionCompleted;
         
         public event UnBlockSubcriberCompletedEventHandler UnBlockSubcriberCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetAccountDetailsLBOS", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Xml.XmlNode GetAccountDetailsLBOS(string MSISDN, string IMSI, string ICCID) {
+            object[] results = this.Invoke("GetAccountDetailsLBOS", new object[] {
+                        MSISDN,
+                        IMSI,
+                        ICCID});
+            return ((System.Xml.XmlNode)(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
