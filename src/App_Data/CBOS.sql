@@ -35,6 +35,21 @@ CREATE TABLE IF NOT EXISTS FREE_SIM_DESPATCH_STATUS_NOTIFY (
     FOREIGN KEY (ORDER_ID) REFERENCES FREE_SIM_ORDER (ORDER_ID)
 );
 
+CREATE TABLE IF NOT EXISTS ESIM_PROFILE (
+    ICCID                 VARCHAR(30) PRIMARY KEY,
+    EID                   VARCHAR(50) NULL,
+    PROFILE_TYPE          VARCHAR(50) NULL,
+    NOTIFICATION_POINT_ID VARCHAR(20) NULL,
+    NOTIFICATION_STATUS   VARCHAR(50) NULL,
+    MNOID                 VARCHAR(50) NULL,
+    ERROR_DESC            VARCHAR(500) NULL,
+    OASIS_CREATED_DATE    VARCHAR(40) NULL,
+    AID                   VARCHAR(100) NULL,
+    SIM_RESPONSE          TEXT NULL,
+    UPDATED_BY            VARCHAR(50) NULL,
+    UPDATED_DATE          DATETIME NULL
+);
+
 DELIMITER //
 
 -- Only mode UPDATE_CASEID is implemented: it stores the case on the request with that client
@@ -95,6 +110,35 @@ BEGIN
         SELECT 0 AS ErrNo, 'Success' AS ErrMsg;
     ELSE
         SELECT 1 AS ErrNo, 'Order ID not found' AS ErrMsg;
+    END IF;
+END //
+
+-- Stores an OASIS status notification on the eSIM profile of that ICCID and returns ErrNo 0;
+-- for an ICCID without a profile it changes nothing and returns ErrNo 1. The timestamp is kept
+-- as the caller's text.
+CREATE OR REPLACE PROCEDURE CBOS_UPD_ESIM_OASIS_NOTIFY_SIM_STATUS(
+    IN P_EID VARCHAR(50),
+    IN P_ICCID VARCHAR(30),
+    IN P_Profile_Type VARCHAR(50),
+    IN P_Notification_PointID VARCHAR(20),
+    IN P_Notification_Status VARCHAR(50),
+    IN P_MNOID VARCHAR(50),
+    IN P_Error_Desc VARCHAR(500),
+    IN P_Created_By VARCHAR(50),
+    IN P_OASIS_Creadted_Date VARCHAR(40),
+    IN P_AID VARCHAR(100),
+    IN P_SIM_Response TEXT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM ESIM_PROFILE WHERE ICCID = P_ICCID) THEN
+        UPDATE ESIM_PROFILE
+           SET EID = P_EID, PROFILE_TYPE = P_Profile_Type, NOTIFICATION_POINT_ID = P_Notification_PointID,
+               NOTIFICATION_STATUS = P_Notification_Status, MNOID = P_MNOID, ERROR_DESC = P_Error_Desc,
+               OASIS_CREATED_DATE = P_OASIS_Creadted_Date, AID = P_AID, SIM_RESPONSE = P_SIM_Response,
+               UPDATED_BY = P_Created_By, UPDATED_DATE = NOW()
+         WHERE ICCID = P_ICCID;
+        SELECT 0 AS ErrNo, 'Success' AS ErrMsg;
+    ELSE
+        SELECT 1 AS ErrNo, 'ICCID not found' AS ErrMsg;
     END IF;
 END //
 
