@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using Newtonsoft.Json;
 using Xunit;
 using static WebApi.Tests.TestHost;
 
@@ -9,14 +8,12 @@ namespace WebApi.Tests
 {
     public class CniGetMsisdnListTests
     {
-        /// <summary>Returns the status and the text that the controller wrote, unwrapped from its JSON string.</summary>
         private static Tuple<HttpStatusCode, string> GetList(string query, string apiKey)
         {
             var request = new HttpRequestMessage(HttpMethod.Get, "services/nb/mynumbers/getMsisdnList?" + query);
             if (apiKey != null)
                 request.Headers.Add("apikey", apiKey);
-            var response = Client.SendAsync(request).Result;
-            return Tuple.Create(response.StatusCode, JsonConvert.DeserializeObject<string>(response.Content.ReadAsStringAsync().Result));
+            return SendForText(request);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Text;
-using Newtonsoft.Json;
 using Xunit;
 using static WebApi.Tests.TestHost;
 
@@ -12,7 +11,6 @@ namespace WebApi.Tests
     {
         private const string Event = "SIM_DELIVERY_STATUS", ApiKey = "sq-local-key";
 
-        /// <summary>Returns the status and the text that the controller wrote, unwrapped from its JSON string.</summary>
         private static Tuple<HttpStatusCode, string> Notify(string json, string eventName = Event, string apiKey = ApiKey)
         {
             var request = new HttpRequestMessage(HttpMethod.Post, "api/SmartQuick/SmartQuickDelivaryStatusUpdate")
@@ -23,8 +21,7 @@ namespace WebApi.Tests
                 request.Headers.Add("Event", eventName);
             if (apiKey != null)
                 request.Headers.Add("x-api-key", apiKey);
-            var response = Client.SendAsync(request).Result;
-            return Tuple.Create(response.StatusCode, JsonConvert.DeserializeObject<string>(response.Content.ReadAsStringAsync().Result));
+            return SendForText(request);
         }
 
         private static string Body(string order, string status, string novelty, string transaction = "2026-12-14 10:30:00")

@@ -1,6 +1,8 @@
 using System;
+using System.Net;
 using System.Net.Http;
 using MySqlConnector;
+using Newtonsoft.Json;
 
 namespace WebApi.Tests
 {
@@ -14,6 +16,16 @@ namespace WebApi.Tests
         public static string NewId()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 16);
+        }
+
+        /// <summary>
+        /// Sends the request and returns its status with the text that the controller wrote, which
+        /// Web API sends as a JSON string.
+        /// </summary>
+        public static Tuple<HttpStatusCode, string> SendForText(HttpRequestMessage request)
+        {
+            var response = Client.SendAsync(request).Result;
+            return Tuple.Create(response.StatusCode, JsonConvert.DeserializeObject<string>(response.Content.ReadAsStringAsync().Result));
         }
 
         /// <summary>Runs SQL on a database, with @p0, @p1 ... bound to the values in order.</summary>
