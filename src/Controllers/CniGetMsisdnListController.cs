@@ -112,7 +112,7 @@ namespace WebApi.Controllers
             // Serialize the object to JSON
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(new { MSISDN = string.Join("\n", array) }, Newtonsoft.Json.Formatting.Indented);
 
-            // The JSON will still contain "\n", which we will fix
+            // The list keeps its "\n" separators escaped, as JSON needs
             if (json.StartsWith("{") && json.EndsWith("}"))
             {
                 json = json.Substring(1, json.Length - 2); // Remove the first and last characters
@@ -120,9 +120,6 @@ namespace WebApi.Controllers
 
             // Remove leading and trailing whitespace
             json = json.Trim();
-
-            // Replace the escaped "\n" with actual newline characters
-            json = json.Replace("\\n", "\n");
 
             return json;
         }

@@ -67,7 +67,7 @@ namespace WebApi.Controllers
                         GetAccountDetails(reqdata.ICCID, out dbname);
                         if(!String.IsNullOrEmpty(dbname))
                         {
-                            resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, reqdata.NotificationPointStatus.Status,
+                            resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, errdes,
                             reqdata.Timestamp, aid, simRespo, comId, errdes, dbname);
                             if (resp.ResponseCode == "0")
                             {
@@ -96,7 +96,7 @@ namespace WebApi.Controllers
                     }
                     else
                     {
-                        resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, reqdata.NotificationPointStatus.Status,
+                        resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, errdes,
                                          reqdata.Timestamp, aid, simRespo, comId, errdes, connStr);
                         if (resp.ResponseCode == "0")
                         {
@@ -123,6 +123,8 @@ namespace WebApi.Controllers
             catch (Exception ex)
             {
                 Logger.LogInfoMessage("[EsimOAsisStatus][UpdateOAsisESIMStatusDetails] Exception :" + ex.Message);
+                errmsg = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Failed\",\"statusCodeData\":{\"subjectCode\":\"8.9.5\",\"reasonCode\":\"3.3\",\"subjectIdentifier\":\"Event Record\",\"message\":\"Event Record failed\"}}}}";
+                output = GetResponseMessage(errmsg);
 
             }
             finally

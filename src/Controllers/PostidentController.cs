@@ -49,8 +49,8 @@ namespace WebApi.Controllers
             }
             catch (Exception ex)
             {
-                Logger.LogInfoMessage("[Postident][RegistrationCaseDetails] Exception :" + ex.Message);
-                return Content(System.Net.HttpStatusCode.NotFound, 404);
+                Logger.LogErrorMessage("[Postident][RegistrationCaseDetails] Exception :" + ex.Message);
+                return Content(System.Net.HttpStatusCode.InternalServerError, 500);
             }
             finally
             {
@@ -83,7 +83,7 @@ namespace WebApi.Controllers
                         resp.ResponseCode = "0";
                         resp.ResponseDescription = "Success";
                 }
-                else if(dt.Rows[0]["ERRCODE"].ToString().Equals("99"))
+                else if(dt.Rows.Count > 0 && dt.Rows[0]["ERRCODE"].ToString().Equals("99"))
                 {
                         resp.ResponseCode = "2";
                         resp.ResponseDescription = "ICCID Range already exists";
@@ -97,6 +97,7 @@ namespace WebApi.Controllers
             catch (Exception exp)
             {
                 Logger.LogErrorMessage("UpdatePostidentRegDetails Exception: " + exp.Message + " Stacktrace : " + exp.StackTrace.ToString());
+                throw exp;
             }
             finally
             {

@@ -30,6 +30,7 @@ namespace WebApi.Controllers
             string _service_order = "";
             string _current_status = "";
             string _created_at = "";
+            string _novelty_name = "";
             string _sqstatusupdatedateformat = "";
 
             SmartQuickClass.SmartQuickResponse serviceresponse = new SmartQuickClass.SmartQuickResponse();
@@ -67,6 +68,7 @@ namespace WebApi.Controllers
                             _service_order = body.data[0].service_order;
                             _current_status = body.data[0].current_status;
                             _created_at = string.IsNullOrEmpty(body.data[0].created_at) ? body.data[0].created_at : Convert.ToDateTime(body.data[0].created_at).ToString(_sqstatusupdatedateformat);
+                            _novelty_name = body.data[0].novelties?.novelty_name;
 
                         }
                         else
@@ -80,6 +82,7 @@ namespace WebApi.Controllers
                             _service_order = Util.GetNodeValue(xmldoc1, "service_order");
                             _current_status = Util.GetNodeValue(xmldoc1, "current_status");
                             _created_at = Util.GetNodeValue(xmldoc1, "created_at");
+                            _novelty_name = Util.GetNodeValue(xmldoc1, "novelty_name");
 
                             _created_at = string.IsNullOrEmpty(_created_at) ? _created_at : Convert.ToDateTime(_created_at).ToString(_sqstatusupdatedateformat);
                            
@@ -90,14 +93,14 @@ namespace WebApi.Controllers
                         // Novelty names are matched exactly and case-sensitively against the
                         // comma-separated success list, with no trimming, so spaces around commas
                         // in that setting stop a name from matching.
-                        if (_current_status.ToString() == Constants._CBOS_SMART_QUICK_ORDER_COMPLETE_STATUS && !string.IsNullOrEmpty(body.data[0].novelties.novelty_name))
+                        if (_current_status.ToString() == Constants._CBOS_SMART_QUICK_ORDER_COMPLETE_STATUS && !string.IsNullOrEmpty(_novelty_name))
                         {
-                            if (!Constants._CBOS_SMART_QUICK_ORDER_DELIVERY_SUCCESS_STATUS.Split(new char[] { ',' }).Contains(body.data[0].novelties.novelty_name))
+                            if (!Constants._CBOS_SMART_QUICK_ORDER_DELIVERY_SUCCESS_STATUS.Split(new char[] { ',' }).Contains(_novelty_name))
                             {
                                 // For example, status "done" with novelty "absent" is stored as
                                 // "done|absent". A novelty in the success list leaves the status
                                 // unchanged.
-                                _current_status = body.data[0].current_status + "|" + body.data[0].novelties.novelty_name;
+                                _current_status = _current_status + "|" + _novelty_name;
                             }
                         }
                         // The transaction time is stored as the delivery date, and the status

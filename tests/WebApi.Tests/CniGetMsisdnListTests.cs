@@ -25,8 +25,7 @@ namespace WebApi.Tests
             var result = GetList("idType=CNI&value=" + document, "cni-local-key");
 
             Assert.Equal(HttpStatusCode.OK, result.Item1);
-            Assert.StartsWith("{\"codeReponse\":0,\"motif\":\"CONSULTATION REUSSIE\"", result.Item2);
-            Assert.Contains("33600000001\n33600000002", result.Item2);
+            Assert.Equal("{\"codeReponse\":0,\"motif\":\"CONSULTATION REUSSIE\",\"MSISDN\": \"33600000001\\n33600000002\"}", result.Item2);
         }
 
         [Fact]

@@ -13,10 +13,10 @@ namespace WebApi.Tests
     {
         private const string Failed = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Failed\",\"statusCodeData\":{\"subjectCode\":\"8.9.5\",\"reasonCode\":\"3.3\",\"subjectIdentifier\":\"Event Record\",\"message\":\"Event Record failed\"}}}}";
 
-        private static HttpResponseMessage Notify(string iccid, string eid)
+        private static HttpResponseMessage Notify(string iccid, string eid, string pointStatus = "\"NotificationPointStatus\":{\"Status\":\"Executed-Success\"},")
         {
             string json = "{\"EID\":\"" + eid + "\",\"ICCID\":\"" + iccid + "\",\"ProfileType\":\"OPERATIONAL\",\"NotificationPointId\":4,"
-                + "\"NotificationPointStatus\":{\"Status\":\"Executed-Success\"},\"MNOID\":\"MNO1\",\"Timestamp\":\"2026-12-14T10:00:00Z\","
+                + pointStatus + "\"MNOID\":\"MNO1\",\"Timestamp\":\"2026-12-14T10:00:00Z\","
                 + "\"resultData\":{\"successResult\":{\"aid\":\"A0000005591010\",\"simaResponse\":\"9000\"}}}";
             return Client.PostAsync("api/EsimOAsisStatus/UpdateOAsisESIMStatusDetails", new StringContent(json, Encoding.UTF8, "application/json")).Result;
         }
@@ -46,6 +46,18 @@ namespace WebApi.Tests
             Sql("CBOS", "DELETE FROM ESIM_PROFILE WHERE ICCID = @p0", iccid);
 
             var response = Notify(iccid, NewId());
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Equal(Failed, response.Content.ReadAsStringAsync().Result);
+        }
+
+        [Fact]
+        public void NotificationWithoutPointStatusFails()
+        {
+            const string iccid = "8949000000000000021";
+            Sql("CBOS_NET2", "REPLACE INTO ESIM_PROFILE (ICCID) VALUES (@p0)", iccid);
+
+            var response = Notify(iccid, NewId(), "");
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal(Failed, response.Content.ReadAsStringAsync().Result);

@@ -27,7 +27,7 @@ namespace WebApi.Tests
         private static string Body(string order, string status, string novelty, string transaction = "2026-12-14 10:30:00")
         {
             return "{\"transaction\":\"" + transaction + "\",\"data\":[{\"service_order\":\"" + order + "\",\"current_status\":\"" + status
-                + "\",\"created_at\":\"2026-12-01 09:00:00\",\"novelties\":{\"novelty_name\":\"" + novelty + "\"}}]}";
+                + "\",\"created_at\":\"2026-12-01 09:00:00\"" + (novelty == null ? "" : ",\"novelties\":{\"novelty_name\":\"" + novelty + "\"}") + "}]}";
         }
 
         private static string NewOrder()
@@ -45,6 +45,7 @@ namespace WebApi.Tests
         [Theory]
         [InlineData("absent", "completed|absent")]
         [InlineData("handed_to_customer", "completed")]
+        [InlineData(null, "completed")]
         public void CompletedOrderIsStoredWithItsNoveltyUnlessDelivered(string novelty, string expected)
         {
             string order = NewOrder();
@@ -89,16 +90,18 @@ namespace WebApi.Tests
             Assert.StartsWith("{\"ResponseCode\":\"9\"", result.Item2);
         }
 
-        [Fact]
-        public void DataObjectIsReadFromTheRawJson()
+        [Theory]
+        [InlineData("in_transit", "", "in_transit")]
+        [InlineData("completed", ",\"novelties\":{\"novelty_name\":\"absent\"}", "completed|absent")]
+        public void DataObjectIsReadFromTheRawJson(string status, string novelties, string expected)
         {
             string order = NewOrder();
 
-            var result = Notify("{\"transaction\":\"2026-12-14 10:30:00\",\"data\":{\"service_order\":\"" + order + "\",\"current_status\":\"in_transit\",\"created_at\":\"2026-12-01 09:00:00\"}}");
+            var result = Notify("{\"transaction\":\"2026-12-14 10:30:00\",\"data\":{\"service_order\":\"" + order + "\",\"current_status\":\"" + status + "\",\"created_at\":\"2026-12-01 09:00:00\"" + novelties + "}}");
 
             Assert.Equal(HttpStatusCode.OK, result.Item1);
             Assert.StartsWith("{\"ResponseCode\":\"0\"", result.Item2);
-            Assert.Equal("in_transit", Stored(order, "SIM_DELIVERY_STATUS"));
+            Assert.Equal(expected, Stored(order, "SIM_DELIVERY_STATUS"));
         }
     }
 }
