@@ -40,10 +40,10 @@ namespace WebApi.App_Code
         /// Finds the NETWORK element whose ID equals NetworkID and returns its
         /// CONNECTIONSTRING/CBOS text. It returns false when nothing matches or reading fails.
         /// </summary>
-        public static bool SetNetworkIDConfiguration(string NetworkID, out string DatabaseName)
+        public static bool SetNetworkIDConfiguration(string NetworkID, out string ConnectionString)
         {
             Logger.LogInfoMessage("[SetNetworkIDConfiguration] - Starts");
-            DatabaseName = "";
+            ConnectionString = "";
             try
             {
                 Logger.LogInfoMessage("[SetNetworkIDConfiguration] - Network ID : " + NetworkID);
@@ -70,8 +70,8 @@ namespace WebApi.App_Code
 
                 if (NetworkIDList.Count() > 0)
                 {
-                    DatabaseName = NetworkIDList.First().Connectionstring;
-                    Logger.LogInfoMessage("[SetNetworkIDConfiguration] - CONFIGURE_DATABASE : " + DatabaseName);
+                    ConnectionString = NetworkIDList.First().Connectionstring;
+                    Logger.LogInfoMessage("[SetNetworkIDConfiguration] - CONFIGURE_DATABASE : " + ConnectionString);
                     return true;
                 }
                 else

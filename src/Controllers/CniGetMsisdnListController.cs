@@ -40,7 +40,7 @@ namespace WebApi.Controllers
                     if (Response.ResponseCode.ToString() == "0")
                     {
 
-                        dt = UpdateCniMsisdnListStatus(idType, value);
+                        dt = GetCniMsisdnList(idType, value);
                         if (dt.Rows[0]["ErrNo"].ToString().Equals("0"))
                         {
                             Response.ResponseCode = 0;
@@ -124,9 +124,9 @@ namespace WebApi.Controllers
             return json;
         }
 
-        public DataTable UpdateCniMsisdnListStatus(string IdType, string IDNumber)
+        public DataTable GetCniMsisdnList(string IdType, string IDNumber)
         {
-            Logger.LogInfoMessage(";" + "\t" + "[UpdateCniMsisdnListStatus] STARTS for IdType :" + IdType + ", IDNumber :" + IDNumber);
+            Logger.LogInfoMessage(";" + "\t" + "[GetCniMsisdnList] STARTS for IdType :" + IdType + ", IDNumber :" + IDNumber);
             var Response = new CniGetMsisdnResponse();
             DataTable dt = new DataTable();
             try
@@ -166,13 +166,13 @@ namespace WebApi.Controllers
                         Response.ResponseDescription = "PIECE IDENTITE NON TROUVEE";
                     }
 
-                    Logger.LogInfoMessage("[UpdateCniMsisdnListStatus]" + "DB ResponseCode is " + Response.ResponseCode + " ResponseDescription is :" + Response.ResponseDescription);
+                    Logger.LogInfoMessage("[GetCniMsisdnList]" + "DB ResponseCode is " + Response.ResponseCode + " ResponseDescription is :" + Response.ResponseDescription);
 
                 }
             }
             catch (Exception exp)
             {
-                Logger.LogErrorMessage("[UpdateCniMsisdnListStatus]" + " Exception: " + exp.Message + " Stacktrace : " + exp.StackTrace.ToString());
+                Logger.LogErrorMessage("[GetCniMsisdnList]" + " Exception: " + exp.Message + " Stacktrace : " + exp.StackTrace.ToString());
                 throw exp;
             }
             finally
@@ -182,7 +182,7 @@ namespace WebApi.Controllers
                     dt.Dispose();
                 }
             }
-            Logger.LogInfoMessage("[UpdateCniMsisdnListStatus] ENDS");
+            Logger.LogInfoMessage("[GetCniMsisdnList] ENDS");
             return dt;
         }
 
@@ -191,7 +191,6 @@ namespace WebApi.Controllers
         public CniGetMsisdnResponse ValidateRequestHeaders()
         {
             var Response = new CniGetMsisdnResponse();
-            var headers = Request.Headers;
             string checkheaders = string.Empty;
             try
             {

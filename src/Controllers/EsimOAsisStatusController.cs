@@ -30,7 +30,6 @@ namespace WebApi.Controllers
         public HttpResponseMessage UpdateOAsisESIMStatusDetails([FromBody] ESIMOASISREQUEST reqdata)
         {
             Logger.LogInfoMessage("[EsimOAsisStatus][UpdateOAsisESIMStatusDetails] Method Starts");
-            var reqObj = string.Empty;
             var resp = new ESIMOASISResponse();
             HttpResponseMessage output = new HttpResponseMessage();
             string response = "";
@@ -40,7 +39,6 @@ namespace WebApi.Controllers
             string comId = string.Empty;
             string errdes = string.Empty;
             string netid = string.Empty;
-            string dbname = string.Empty;
             string connectionString = string.Empty;
             try
             {
@@ -64,11 +62,11 @@ namespace WebApi.Controllers
 
                     if (Constants._CBOS_IS_MULTIMVNO_CHECK_NETWORKID_ONOFF.ToString() == "1")
                     {
-                        GetAccountDetails(reqdata.ICCID, out dbname);
-                        if(!String.IsNullOrEmpty(dbname))
+                        GetAccountDetails(reqdata.ICCID, out connectionString);
+                        if(!String.IsNullOrEmpty(connectionString))
                         {
                             resp = UpdateOASISStatusDetails(reqdata.EID, reqdata.ICCID, reqdata.ProfileType, reqdata.NotificationPointId, reqdata.NotificationPointStatus.Status, reqdata.MNOID, errdes,
-                            reqdata.Timestamp, aid, simRespo, comId, errdes, dbname);
+                            reqdata.Timestamp, aid, simRespo, comId, errdes, connectionString);
                             if (resp.ResponseCode == "0")
                             {
                                 response = "{ \"header\":{\"functionExecutionStatus\":{\"status\":\"Executed-Success\"}}}";
@@ -276,11 +274,11 @@ namespace WebApi.Controllers
             }
             return result;
         }
-        public void GetAccountDetails(string Iccid, out string DatabaseName)
+        public void GetAccountDetails(string Iccid, out string ConnectionString)
         {
             XmlDocument returnString = new XmlDocument();
             Service proxy = new Service();
-            DatabaseName = "";
+            ConnectionString = "";
             string returncode = string.Empty; string networkId = string.Empty;
             try
             {
@@ -293,7 +291,7 @@ namespace WebApi.Controllers
 
                 if (!string.IsNullOrEmpty(networkId) && returncode.ToString() == "0")
                 {
-                    if (Util.SetNetworkIDConfiguration(networkId, out DatabaseName))
+                    if (Util.SetNetworkIDConfiguration(networkId, out ConnectionString))
                     {
                         Logger.LogInfoMessage("[UpdateOAsisESIMStatusDetails] -Iccid : " + Iccid);
                         return;

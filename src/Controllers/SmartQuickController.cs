@@ -20,8 +20,7 @@ namespace WebApi.Controllers
         [Route("api/SmartQuick/SmartQuickDelivaryStatusUpdate")]
         public HttpResponseMessage SmartQuickDelivaryStatusUpdate([FromBody] SmartQuickClass.SmartQuickRequest body)
         {
-            string Uniquerefno = string.Empty;
-            Uniquerefno = Util.GenerateUniqueID();
+            string Uniquerefno = Util.GenerateUniqueID();
             Logger.LogInfoMessage(Uniquerefno + ";\t[SmartQuickDelivaryStatuUpdate]- Method Starts");
             string jsonResMsg = "";
 
@@ -34,7 +33,6 @@ namespace WebApi.Controllers
             string _sqstatusupdatedateformat = "";
 
             SmartQuickClass.SmartQuickResponse serviceresponse = new SmartQuickClass.SmartQuickResponse();
-            XmlDocument xmldoc = new XmlDocument();
 
             try
             {
@@ -76,8 +74,7 @@ namespace WebApi.Controllers
                             // When data did not bind, the raw JSON is turned into XML under the
                             // root SmartQuickRequest. Each field then comes from the first element
                             // with that name at any depth.
-                            XmlDocument xmldoc1 = new XmlDocument();
-                            xmldoc1 = JsonConvert.DeserializeXmlNode(jsonReqMsg.ToString(), "SmartQuickRequest");
+                            XmlDocument xmldoc1 = JsonConvert.DeserializeXmlNode(jsonReqMsg, "SmartQuickRequest");
 
                             _service_order = Util.GetNodeValue(xmldoc1, "service_order");
                             _current_status = Util.GetNodeValue(xmldoc1, "current_status");
@@ -184,8 +181,7 @@ namespace WebApi.Controllers
                     }
 
                     eventValue = headerEventValues.FirstOrDefault();
-                    string h_strCNIEvent;
-                    h_strCNIEvent = Constants._CBOS_SMART_QUICK_ACCESS_EVENT_NAME;
+                    string h_strCNIEvent = Constants._CBOS_SMART_QUICK_ACCESS_EVENT_NAME;
                     // Only the first Event value is compared, ordinally and case-sensitively.
                     if (!string.Equals(eventValue, h_strCNIEvent))
                     {
